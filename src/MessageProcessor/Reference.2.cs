@@ -107,6 +107,85 @@ namespace InvokeMessageProcesserUtility.MessageProcessor {
             this.Body = Body;
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ProcessMessage2Response {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ProcessMessage2Response", Namespace="http://tempuri.org/", Order=0)]
+        public InvokeMessageProcesserUtility.MessageProcessor.ProcessMessage2ResponseBody Body;
+        
+        public ProcessMessage2Response() {
+        }
+        
+        public ProcessMessage2Response(InvokeMessageProcesserUtility.MessageProcessor.ProcessMessage2ResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ProcessMessageASyncResponse {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ProcessMessageASyncResponse", Namespace="http://tempuri.org/", Order=0)]
+        public InvokeMessageProcesserUtility.MessageProcessor.ProcessMessageASyncResponseBody Body;
+        
+        public ProcessMessageASyncResponse() {
+        }
+        
+        public ProcessMessageASyncResponse(InvokeMessageProcesserUtility.MessageProcessor.ProcessMessageASyncResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ProcessMessageASync2Request {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ProcessMessageASync2", Namespace="http://tempuri.org/", Order=0)]
+        public InvokeMessageProcesserUtility.MessageProcessor.ProcessMessageASync2RequestBody Body;
+        
+        public ProcessMessageASync2Request() {
+        }
+        
+        public ProcessMessageASync2Request(InvokeMessageProcesserUtility.MessageProcessor.ProcessMessageASync2RequestBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ProcessMessage_v2Response {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ProcessMessage_v2Response", Namespace="http://tempuri.org/", Order=0)]
+        public InvokeMessageProcesserUtility.MessageProcessor.ProcessMessage_v2ResponseBody Body;
+        
+        public ProcessMessage_v2Response() {
+        }
+        
+        public ProcessMessage_v2Response(InvokeMessageProcesserUtility.MessageProcessor.ProcessMessage_v2ResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ProcessMessageASync_v2Request {
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ProcessMessageASync_v2", Namespace="http://tempuri.org/", Order=0)]
+        public InvokeMessageProcesserUtility.MessageProcessor.ProcessMessageASync_v2RequestBody Body;
+        
+        public ProcessMessageASync_v2Request() {
+        }
+        
+        public ProcessMessageASync_v2Request(InvokeMessageProcesserUtility.MessageProcessor.ProcessMessageASync_v2RequestBody Body) {
+            this.Body = Body;
+        }
+    }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -140,4 +140,97 @@ namespace InvokeMessageProcesserUtility.MessageProcessor {
             this.applicationName = applicationName;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ProcessMessage2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string xmlMessage;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string applicationName;
+        
+        public ProcessMessage2RequestBody() {
+        }
+        
+        public ProcessMessage2RequestBody(string xmlMessage, string applicationName) {
+            this.xmlMessage = xmlMessage;
+            this.applicationName = applicationName;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ProcessMessageASyncResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool ProcessMessageASyncResult;
+        
+        public ProcessMessageASyncResponseBody() {
+        }
+        
+        public ProcessMessageASyncResponseBody(bool ProcessMessageASyncResult) {
+            this.ProcessMessageASyncResult = ProcessMessageASyncResult;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ProcessMessage_v2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string xmlMessage;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string applicationName;
+        
+        public ProcessMessage_v2RequestBody() {
+        }
+        
+        public ProcessMessage_v2RequestBody(string xmlMessage, string applicationName) {
+            this.xmlMessage = xmlMessage;
+            this.applicationName = applicationName;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ProcessMessage_v2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool ProcessMessage_v2Result;
+        
+        public ProcessMessage_v2ResponseBody() {
+        }
+        
+        public ProcessMessage_v2ResponseBody(bool ProcessMessage_v2Result) {
+            this.ProcessMessage_v2Result = ProcessMessage_v2Result;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ProcessMessageASync_v2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool ProcessMessageASync_v2Result;
+        
+        public ProcessMessageASync_v2ResponseBody() {
+        }
+        
+        public ProcessMessageASync_v2ResponseBody(bool ProcessMessageASync_v2Result) {
+            this.ProcessMessageASync_v2Result = ProcessMessageASync_v2Result;
+        }
+    }
 }
