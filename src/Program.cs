@@ -20,9 +20,7 @@ namespace InvokeMessageProcesserUtility
 
             if (tempFile.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
             {
-                // File.Copy without overwrite throws if the .xml file already exists, so a second
-                // run on the same .txt fails here.
-                File.Copy(tempFile, Path.ChangeExtension(tempFile, ".xml"));
+                File.Copy(tempFile, Path.ChangeExtension(tempFile, ".xml"), true);
                 tempFile = Path.ChangeExtension(tempFile, ".xml");
             }
 

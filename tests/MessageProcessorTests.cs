@@ -40,13 +40,16 @@ namespace InvokeMessageProcesserUtility.Tests
         }
 
         [Fact]
-        public void TxtFileIsCopiedToXmlBesideItAndSent()
+        public void TxtFileIsCopiedToXmlBesideItAndSentEachRun()
         {
             string file = Path.Combine(folder, "message.txt");
             File.WriteAllText(file, "<note>first</note>");
             Run(file);
             Assert.Equal("<note>first</note>", File.ReadAllText(Path.Combine(folder, "message.xml")));
             Assert.Equal("ProcessMessageASync2 from Test_xml: <note>first</note>", service.Received());
+            File.WriteAllText(file, "<note>second</note>");
+            Run(file);
+            Assert.Equal("ProcessMessageASync2 from Test_xml: <note>second</note>", service.Received());
         }
 
         [Fact]
