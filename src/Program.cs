@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.ServiceModel;
 using System.Xml;
 using InvokeMessageProcesserUtility.MessageProcessor;
 
@@ -42,8 +43,14 @@ namespace InvokeMessageProcesserUtility
             finally
             {
                 // Dispose also runs when Close or the call throws; tempClient is never null here.
+                // A faulted channel is aborted instead: closing it would throw and hide the call's own error.
                 if (tempClient != null)
-                    ((IDisposable)tempClient).Dispose();
+                {
+                    if (tempClient.State == CommunicationState.Faulted)
+                        tempClient.Abort();
+                    else
+                        ((IDisposable)tempClient).Dispose();
+                }
             }
 
         }
