@@ -17,7 +17,7 @@ namespace InvokeMessageProcesserUtility
                 return;
             }
 
-            string tempFile = args[0].ToString();
+            string tempFile = args[0];
 
             if (tempFile.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
             {
@@ -34,23 +34,19 @@ namespace InvokeMessageProcesserUtility
             FlexNetMessageProcessorClient tempClient = new FlexNetMessageProcessorClient("basicHttpBinding");
             try
             {
-                string tempMessage = tempDocument.InnerXml;
                 string errorMsg = string.Empty;
-                bool tempResult = tempClient.ProcessMessageASync2(tempMessage, "Test_xml", out errorMsg);
+                tempClient.ProcessMessageASync2(tempDocument.InnerXml, "Test_xml", out errorMsg);
                 tempClient.Close();
  
             }
             finally
             {
-                // Dispose also runs when Close or the call throws; tempClient is never null here.
+                // Dispose also runs when Close or the call throws.
                 // A faulted channel is aborted instead: closing it would throw and hide the call's own error.
-                if (tempClient != null)
-                {
-                    if (tempClient.State == CommunicationState.Faulted)
-                        tempClient.Abort();
-                    else
-                        ((IDisposable)tempClient).Dispose();
-                }
+                if (tempClient.State == CommunicationState.Faulted)
+                    tempClient.Abort();
+                else
+                    ((IDisposable)tempClient).Dispose();
             }
 
         }
