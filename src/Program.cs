@@ -17,36 +17,36 @@ namespace InvokeMessageProcesserUtility
                 return;
             }
 
-            string tempFile = args[0];
+            string fileName = args[0];
 
-            if (tempFile.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
+            if (fileName.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
             {
-                File.Copy(tempFile, Path.ChangeExtension(tempFile, ".xml"), true);
-                tempFile = Path.ChangeExtension(tempFile, ".xml");
+                File.Copy(fileName, Path.ChangeExtension(fileName, ".xml"), true);
+                fileName = Path.ChangeExtension(fileName, ".xml");
             }
 
-            XmlDocument tempDocument = new XmlDocument();
+            XmlDocument document = new XmlDocument();
             // Null resolver stops the loader from fetching external DTDs or entities named in the
             // input file.
-            tempDocument.XmlResolver = null;
-            tempDocument.Load(tempFile);
+            document.XmlResolver = null;
+            document.Load(fileName);
 
-            FlexNetMessageProcessorClient tempClient = new FlexNetMessageProcessorClient("basicHttpBinding");
+            FlexNetMessageProcessorClient client = new FlexNetMessageProcessorClient("basicHttpBinding");
             try
             {
                 string errorMsg = string.Empty;
-                tempClient.ProcessMessageASync2(tempDocument.InnerXml, "Test_xml", out errorMsg);
-                tempClient.Close();
+                client.ProcessMessageASync2(document.InnerXml, "Test_xml", out errorMsg);
+                client.Close();
  
             }
             finally
             {
                 // Dispose also runs when Close or the call throws.
                 // A faulted channel is aborted instead: closing it would throw and hide the call's own error.
-                if (tempClient.State == CommunicationState.Faulted)
-                    tempClient.Abort();
+                if (client.State == CommunicationState.Faulted)
+                    client.Abort();
                 else
-                    ((IDisposable)tempClient).Dispose();
+                    ((IDisposable)client).Dispose();
             }
 
         }
